@@ -226,11 +226,11 @@ class LinearSumAssignment {
         if (graph_->Head(arc) >= num_left_nodes_) arcs.emplace_back(network.addArc(nodes[left], nodes[graph_->Head(arc)]), arc);
       }
     }
+    for (int right = num_left_nodes_; right < graph_->num_nodes_; ++right) network.addArc(nodes[right], sink);
     lemon::SmartDigraph::ArcMap<int> capacity(network, 1);
     lemon::SmartDigraph::ArcMap<int64_t> cost(network, 0);
     lemon::SmartDigraph::NodeMap<int> supply(network, 0);
     for (const auto& [network_arc, arc] : arcs) cost[network_arc] = ArcCost(arc);
-    for (int right = num_left_nodes_; right < graph_->num_nodes_; ++right) network.addArc(nodes[right], sink);
     for (int left = 0; left < num_left_nodes_; ++left) supply[nodes[left]] = 1;
     supply[sink] = -num_left_nodes_;
     lemon::CostScaling<lemon::SmartDigraph, int, int64_t> solver(network);
