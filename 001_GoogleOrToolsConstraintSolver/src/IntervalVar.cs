@@ -1,0 +1,27 @@
+namespace Google.OrTools.ConstraintSolver {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class IntervalVar : PropagationBaseObject {
+  private HandleRef swigCPtr;
+
+  internal IntervalVar(IntPtr cPtr, bool cMemoryOwn) : base(operations_researchPINVOKE.IntervalVar_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(IntervalVar obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+}
+
+}

@@ -1,0 +1,22 @@
+namespace Google.OrTools.ConstraintSolver {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_p_operations_research__IntervalVar {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_p_operations_research__IntervalVar(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_p_operations_research__IntervalVar() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_p_operations_research__IntervalVar obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
