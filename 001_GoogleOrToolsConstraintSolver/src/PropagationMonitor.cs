@@ -59,6 +59,9 @@ public class PropagationMonitor : SearchMonitor {
     }
   }
 
+  public PropagationMonitor(Solver solver) : this(operations_researchPINVOKE.new_PropagationMonitor(Solver.getCPtr(solver)), true) {
+  }
+
   public virtual void BeginConstraintInitialPropagation(Constraint constraint) {
     operations_researchPINVOKE.PropagationMonitor_BeginConstraintInitialPropagation(swigCPtr, Constraint.getCPtr(constraint));
   }

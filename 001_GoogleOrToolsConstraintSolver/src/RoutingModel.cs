@@ -33,6 +33,9 @@ public class RoutingModel : IDisposable {
     }
   }
 
+  public RoutingModel(int nodes, int vehicles) : this(operations_researchPINVOKE.new_RoutingModel(nodes, vehicles), true) {
+  }
+
 }
 
 }

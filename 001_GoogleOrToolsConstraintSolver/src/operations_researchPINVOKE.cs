@@ -693,6 +693,9 @@ class operations_researchPINVOKE {
   [DllImport(NativeLibrary, EntryPoint="PropagationMonitor_RankSequence")]
   public static extern void PropagationMonitor_RankSequence(HandleRef jarg1, HandleRef jarg2, int jarg3, int[] jarg4, int jarg5, int[] jarg6, int jarg7, int[] jarg8);
 
+  [DllImport(NativeLibrary, EntryPoint="new_PropagationMonitor")]
+  public static extern IntPtr new_PropagationMonitor(HandleRef jarg1);
+
   [DllImport(NativeLibrary, EntryPoint="PropagationMonitor_Install")]
   public static extern void PropagationMonitor_Install(HandleRef jarg1);
 
@@ -754,6 +757,9 @@ class operations_researchPINVOKE {
 
   [DllImport(NativeLibrary, EntryPoint="delete_RoutingModel")]
   public static extern void delete_RoutingModel(HandleRef jarg1);
+
+  [DllImport(NativeLibrary, EntryPoint="new_RoutingModel")]
+  public static extern IntPtr new_RoutingModel(int jarg1, int jarg2);
 
   [DllImport(NativeLibrary, EntryPoint="SearchMonitor_SWIGUpcast")]
   public static extern IntPtr SearchMonitor_SWIGUpcast(IntPtr jarg1);

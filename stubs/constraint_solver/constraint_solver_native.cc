@@ -272,6 +272,7 @@ EXPORT int64_t SetVar_SetMax(SetVar* var) { return *var->values_.rbegin(); }
 
 EXPORT void SearchMonitor_Install(SearchMonitor* monitor) { monitor->Install(); }
 
+EXPORT RoutingModel* new_RoutingModel(int nodes, int vehicles) { return new RoutingModel(nodes, vehicles); }
 EXPORT void delete_RoutingModel(RoutingModel* model) { delete model; }
 EXPORT LocalSearchFilter* MakeNodeDisjunctionFilter(RoutingModel* model) {
   if (model == nullptr) {
@@ -351,6 +352,7 @@ EXPORT void ModelVisitor_VisitIntervalVariable__SWIG_1(ModelVisitor*, IntervalVa
 EXPORT void ModelVisitor_VisitSequenceVariable(ModelVisitor*, SequenceVar*) {}
 
 // Propagation monitor: installing registers it with its solver; the base monitor accepts every hook.
+EXPORT PropagationMonitor* new_PropagationMonitor(Solver* solver) { return new PropagationMonitor(solver); }
 EXPORT void delete_PropagationMonitor(PropagationMonitor* monitor) { delete monitor; }
 EXPORT void PropagationMonitor_Install(PropagationMonitor* monitor) { monitor->Install(); }
 EXPORT void PropagationMonitor_PushContext(PropagationMonitor*, const char* context) { IsNullString(context, "context"); }
