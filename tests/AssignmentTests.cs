@@ -74,7 +74,8 @@ public class AssignmentTests {
       }
     }
     assignment.SetGraph(graph);
-    Assert.NotNull(assignment.ArcAnnotationCycleHandler());
+    using (new ForwardStarStaticGraph(6, 0, false, null, assignment.ArcAnnotationCycleHandler())) {
+    }
     assignment.OptimizeGraphLayout(graph);
     for (int arc = 0; arc < 9; ++arc) {
       Assert.Equal(arc / 3, graph.Tail(arc));
