@@ -78,8 +78,6 @@ class ModelVisitor : public BaseObject {};
 
 class Solver {
  public:
-  explicit Solver(const std::string& name) : name_(name) {}
-  std::string name_;
   std::vector<SearchMonitor*> monitors_;  // installed, not owned
 };
 
@@ -148,18 +146,11 @@ class LocalSearchFilter {
 
 class RoutingModel {
  public:
-  RoutingModel(int nodes, int vehicles) : nodes_(nodes), vehicles_(vehicles) {}
-  int nodes_;
-  int vehicles_;
   std::vector<std::unique_ptr<LocalSearchFilter>> filters_;  // owned
 };
 
-// Watches the model's node disjunctions during local search.
-class NodeDisjunctionFilter : public LocalSearchFilter {
- public:
-  explicit NodeDisjunctionFilter(RoutingModel* model) : model_(model) {}
-  RoutingModel* model_;
-};
+// The node-disjunction filter a routing model makes and owns; the stand-in filters nothing.
+class NodeDisjunctionFilter : public LocalSearchFilter {};
 
 enum VarTypes { UNSPECIFIED, DOMAIN_INT_VAR, BOOLEAN_VAR, CONST_VAR, VAR_ADD_CST, VAR_TIMES_CST, CST_SUB_VAR, OPP_VAR, TRACE_VAR };
 
@@ -222,7 +213,7 @@ EXPORT PropagationBaseObject* SetVar_SWIGUpcast(SetVar* var) { return var; }
 EXPORT void delete_IntTupleSet(IntTupleSet* tuples) { delete tuples; }
 EXPORT void delete_LocalSearchFilter(LocalSearchFilter* filter) { delete filter; }
 
-EXPORT Solver* new_Solver(const char* name) { return IsNullString(name, "name") ? nullptr : new Solver(name); }
+EXPORT Solver* new_Solver(const char* name) { return IsNullString(name, "name") ? nullptr : new Solver(); }
 EXPORT void delete_Solver(Solver* solver) { delete solver; }
 
 // Reversible values: the stand-in keeps no trail, so a change simply holds.
@@ -272,14 +263,14 @@ EXPORT int64_t SetVar_SetMax(SetVar* var) { return *var->values_.rbegin(); }
 
 EXPORT void SearchMonitor_Install(SearchMonitor* monitor) { monitor->Install(); }
 
-EXPORT RoutingModel* new_RoutingModel(int nodes, int vehicles) { return new RoutingModel(nodes, vehicles); }
+EXPORT RoutingModel* new_RoutingModel(int, int) { return new RoutingModel(); }
 EXPORT void delete_RoutingModel(RoutingModel* model) { delete model; }
 EXPORT LocalSearchFilter* MakeNodeDisjunctionFilter(RoutingModel* model) {
   if (model == nullptr) {
     park_argument_null("RoutingModel const & type is null", "routing_model");
     return nullptr;
   }
-  model->filters_.emplace_back(new NodeDisjunctionFilter(model));
+  model->filters_.emplace_back(new NodeDisjunctionFilter());
   return model->filters_.back().get();
 }
 

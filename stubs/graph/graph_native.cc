@@ -160,6 +160,7 @@ class StarGraph : public DynamicGraph {
   static int Opposite(int arc) { return arc == kNilArc ? kNilArc : ~arc; }
   static bool IsDirect(int arc) { return arc >= 0; }
   static bool IsReverse(int arc) { return arc < 0 && arc != kNilArc; }
+  static int DirectArc(int arc) { return IsReverse(arc) ? ~arc : arc; }
 };
 
 // Built once from a list of (tail, head) pairs, grouped by tail: node n's arcs are
@@ -355,9 +356,9 @@ TAIL_ARRAY(ForwardStarStaticGraph)
 DYNAMIC_GRAPH(StarGraph)
 DYNAMIC_GRAPH(ForwardStarGraph)
 
-EXPORT int StarGraph_DirectArcTail(StarGraph* g, int arc) { return g->Tail(g->IsReverse(arc) ? ~arc : arc); }
-EXPORT int StarGraph_DirectArcHead(StarGraph* g, int arc) { return g->Head(g->IsReverse(arc) ? ~arc : arc); }
-EXPORT int StarGraph_DirectArc(StarGraph* g, int arc) { return g->IsReverse(arc) ? ~arc : arc; }
+EXPORT int StarGraph_DirectArcTail(StarGraph* g, int arc) { return g->Tail(g->DirectArc(arc)); }
+EXPORT int StarGraph_DirectArcHead(StarGraph* g, int arc) { return g->Head(g->DirectArc(arc)); }
+EXPORT int StarGraph_DirectArc(StarGraph* g, int arc) { return g->DirectArc(arc); }
 EXPORT int StarGraph_ReverseArc(StarGraph* g, int arc) { return g->IsDirect(arc) ? ~arc : arc; }
 EXPORT int StarGraph_Opposite(StarGraph* g, int arc) { return g->Opposite(arc); }
 EXPORT bool StarGraph_IsDirect(StarGraph* g, int arc) { return g->IsDirect(arc); }
