@@ -73,6 +73,7 @@ public class ReversibleTests {
     using var counted = new RevPartialSequence(3);
     Assert.Equal(3, counted.Size());
     Assert.Equal("[ | 0, 1, 2 | ]", counted.ToString());
+    Assert.Equal("[12 | 11, 13 | 10]", $"{sequence}");
   }
 }
 

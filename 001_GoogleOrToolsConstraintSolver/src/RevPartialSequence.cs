@@ -92,10 +92,10 @@ public class RevPartialSequence : IDisposable {
   }
 
   /// <summary>
-  /// This method hides object.ToString instead of overriding it, so a call through an object
-  /// reference does not reach this text.
+  /// This method overrides object.ToString, so a call through an object reference, or string
+  /// formatting, also reaches this text.
   /// </summary>
-  public string ToString() {
+  public override string ToString() {
     string ret = operations_researchPINVOKE.RevPartialSequence_ToString(swigCPtr);
     return ret;
   }
