@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using Google.OrTools.Graph;
 using Xunit;
 
@@ -81,6 +82,35 @@ public class AssignmentTests {
       Assert.Equal(arc / 3, graph.Tail(arc));
       Assert.Equal(Costs[arc / 3, graph.Head(arc) - 3], assignment.ArcCost(arc));
     }
+    Assert.True(assignment.ComputeAssignment());
+    Assert.Equal(9, assignment.GetCost());
+  }
+
+  // Builds each assignment's graph in a frame of its own, so that only the assignment holds it.
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  static WeakReference GiveGraph(EbertLinearSumAssignment assignment, ForwardEbertLinearSumAssignment forward) {
+    var graph = new StarGraph(6, 9);
+    var forwardGraph = new ForwardStarGraph(6, 9);
+    for (int left = 0; left < 3; ++left) {
+      for (int right = 0; right < 3; ++right) {
+        assignment.SetArcCost(graph.AddArc(left, 3 + right), Costs[left, right]);
+        forwardGraph.AddArc(left, 3 + right);
+      }
+    }
+    assignment.SetGraph(graph);
+    forward.SetGraph(forwardGraph);
+    return new WeakReference(forwardGraph);
+  }
+
+  [Fact]
+  public void AssignmentHoldsTheGraphItWasGiven() {
+    using var assignment = new EbertLinearSumAssignment(3, 9);
+    using var forward = new ForwardEbertLinearSumAssignment(3, 9);
+    WeakReference forwardGraph = GiveGraph(assignment, forward);
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
+    Assert.True(forwardGraph.IsAlive);
+    Assert.Equal(6, forward.NumNodes());
     Assert.True(assignment.ComputeAssignment());
     Assert.Equal(9, assignment.GetCost());
   }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using Google.OrTools.ConstraintSolver;
 using Xunit;
 
@@ -43,6 +44,23 @@ public class PropagationMonitorTests {
     monitor.RankSequence(null, new[] { 0 }, new[] { 2, 1 }, new int[0]);
     monitor.EndProcessingIntegerVariable(set.Var(1));
     monitor.PopContext();
+  }
+
+  // Makes the monitor's solver in a frame of its own, so that only the monitor holds it.
+  [MethodImpl(MethodImplOptions.NoInlining)]
+  static PropagationMonitor MonitorOfItsOwnSolver(out WeakReference solver) {
+    var own = new Solver("own");
+    solver = new WeakReference(own);
+    return new PropagationMonitor(own);
+  }
+
+  [Fact]
+  public void MonitorHoldsItsSolver() {
+    using var monitor = MonitorOfItsOwnSolver(out WeakReference solver);
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
+    Assert.True(solver.IsAlive);
+    monitor.Install();
   }
 
   [Fact]

@@ -12,6 +12,9 @@ using System.Runtime.InteropServices;
 /// </summary>
 public class PropagationMonitor : SearchMonitor {
   private HandleRef swigCPtr;
+  // The native monitor keeps a pointer to its solver, so the solver's wrapper is held here to keep
+  // the collector from freeing that solver while the monitor uses it.
+  private Solver solverReference;
 
   /// <summary>
   /// The base class receives the upcast pointer, while this class keeps the raw pointer for its own
@@ -60,6 +63,7 @@ public class PropagationMonitor : SearchMonitor {
   }
 
   public PropagationMonitor(Solver solver) : this(operations_researchPINVOKE.new_PropagationMonitor(Solver.getCPtr(solver)), true) {
+    solverReference = solver;
   }
 
   public virtual void BeginConstraintInitialPropagation(Constraint constraint) {

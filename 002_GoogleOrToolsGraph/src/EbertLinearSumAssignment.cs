@@ -10,6 +10,9 @@ using System.Runtime.InteropServices;
 public class EbertLinearSumAssignment : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  // The native solver keeps a pointer to its graph, so the graph's wrapper is held here to keep the
+  // collector from freeing that graph while the solver uses it.
+  private StarGraph graphReference;
 
   /// <summary>
   /// When cMemoryOwn is false the native object belongs to someone else and Dispose only drops the
@@ -55,6 +58,7 @@ public class EbertLinearSumAssignment : IDisposable {
   /// check a failed construction would go unnoticed.
   /// </summary>
   public EbertLinearSumAssignment(StarGraph graph, int num_left_nodes) : this(operations_researchPINVOKE.new_EbertLinearSumAssignment__SWIG_0(StarGraph.getCPtr(graph), num_left_nodes), true) {
+    graphReference = graph;
     if (operations_researchPINVOKE.SWIGPendingException.Pending) throw operations_researchPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -62,6 +66,7 @@ public class EbertLinearSumAssignment : IDisposable {
   }
 
   public void SetGraph(StarGraph graph) {
+    graphReference = graph;
     operations_researchPINVOKE.EbertLinearSumAssignment_SetGraph(swigCPtr, StarGraph.getCPtr(graph));
   }
 

@@ -10,6 +10,9 @@ using System.Runtime.InteropServices;
 public class ForwardEbertLinearSumAssignment : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  // The native solver keeps a pointer to its graph, so the graph's wrapper is held here to keep the
+  // collector from freeing that graph while the solver uses it.
+  private ForwardStarGraph graphReference;
 
   /// <summary>
   /// With cMemoryOwn false the wrapper only borrows the native object, so Dispose will not delete
@@ -55,6 +58,7 @@ public class ForwardEbertLinearSumAssignment : IDisposable {
   /// thrown here rather than leaving a half-built wrapper.
   /// </summary>
   public ForwardEbertLinearSumAssignment(ForwardStarGraph graph, int num_left_nodes) : this(operations_researchPINVOKE.new_ForwardEbertLinearSumAssignment__SWIG_0(ForwardStarGraph.getCPtr(graph), num_left_nodes), true) {
+    graphReference = graph;
     if (operations_researchPINVOKE.SWIGPendingException.Pending) throw operations_researchPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -62,6 +66,7 @@ public class ForwardEbertLinearSumAssignment : IDisposable {
   }
 
   public void SetGraph(ForwardStarGraph graph) {
+    graphReference = graph;
     operations_researchPINVOKE.ForwardEbertLinearSumAssignment_SetGraph(swigCPtr, ForwardStarGraph.getCPtr(graph));
   }
 
