@@ -1,4 +1,4 @@
-// Stand-in for the native constraint solver engine that the part-001 wrappers reach through
+// Stand-in for the native constraint solver engine that the solver wrappers reach through
 // operations_researchPINVOKE. It is not a solver: it holds the objects the wrappers make (solvers,
 // reversible values, set variables and their 0/1 variables, visitors, monitors, routing models),
 // does the saturated arithmetic for real, and its base visitor and base monitor accept every call

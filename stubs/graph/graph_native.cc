@@ -1,4 +1,4 @@
-// Stand-in for the native graph and assignment library that the part-002 wrappers reach through
+// Stand-in for the native graph and assignment library that the graph wrappers reach through
 // operations_researchPINVOKE. It keeps star graphs (direct arcs, and reverse arcs as ~arc), forward
 // star graphs and static forward star graphs in plain vectors, and hands the linear sum assignment
 // on to LEMON's cost-scaling min-cost-flow solver. Only the entry points the wrappers call exist.
